@@ -38,7 +38,7 @@ namespace Valtanix.FilteredLogger.Config
         public Type OutputProviderType { get { return outputProviderType; } set { outputProviderType = value; } }
         /// <summary>
         /// Output defaults to the Unity console writer; the setter can point it at another type,
-        /// which the shown code does not check for inheriting LoggerOutput.
+        /// which is not checked for inheriting LoggerOutput.
         /// </summary>
         Type outputProviderType = typeof(UnityOutput);
 
